@@ -33,7 +33,7 @@ public class TowerCraneClientController : TowerCraneController, ITowerCraneClien
     /// </summary>
     [HttpPost]
     [Route("")]
-    public virtual Task<TowerCraneClientDto> CreateAsync(CreateUpdateTowerCraneClientDto input)
+    public virtual Task<TowerCraneClientDto> CreateAsync([FromBody] CreateUpdateTowerCraneClientDto input)
     {
         return _service.CreateAsync(input);
     }
@@ -44,7 +44,7 @@ public class TowerCraneClientController : TowerCraneController, ITowerCraneClien
     /// </summary>
     [HttpPut]
     [Route("{id}")]
-    public virtual Task<TowerCraneClientDto> UpdateAsync(Guid id, CreateUpdateTowerCraneClientDto input)
+    public virtual Task<TowerCraneClientDto> UpdateAsync(Guid id, [FromBody] CreateUpdateTowerCraneClientDto input)
     {
         return _service.UpdateAsync(id, input);
     }

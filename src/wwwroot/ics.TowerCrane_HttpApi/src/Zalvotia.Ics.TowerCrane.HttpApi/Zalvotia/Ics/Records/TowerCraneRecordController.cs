@@ -33,7 +33,7 @@ public class TowerCraneRecordController : TowerCraneController, ITowerCraneRecor
     /// </summary>
     [HttpPost]
     [Route("{id}/cloase")]
-    public virtual Task<TowerCraneRecordDto> CloaseAsync(Guid id, CloseTowerCraneRecordDto input)
+    public virtual Task<TowerCraneRecordDto> CloaseAsync(Guid id, [FromBody] CloseTowerCraneRecordDto input)
     {
         return _service.CloaseAsync(id, input);
     }
