@@ -5,8 +5,8 @@ namespace Zalvotia.Ics.TowerCrane.Records;
 
 public interface ITowerCraneRecordAppService
 {
-    Task<TowerCraneRecordDto> GetCurrendAsync(string deviceNo);
-    Task<TowerCraneRecordDto> CloaseAsync(Guid id, CloseTowerCraneRecordDto input);
+    Task<TowerCraneRecordDto> GetCurrentAsync(string deviceNo);
+    Task<TowerCraneRecordDto> CloseAsync(Guid id, CloseTowerCraneRecordDto input);
     Task<TowerCraneRecordDto> GetAsync(Guid id);
     Task<PagedResultDto<TowerCraneRecordDto>> GetListAsync(TowerCraneRecordPagedAndSortedResultRequestDto input);
 }

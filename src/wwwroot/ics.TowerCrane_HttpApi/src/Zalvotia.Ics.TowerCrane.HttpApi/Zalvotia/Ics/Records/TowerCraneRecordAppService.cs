@@ -6,10 +6,10 @@ namespace Zalvotia.Ics.TowerCrane.Records;
 
 public class TowerCraneRecordAppService(TowerCraneDbContext dbContext) : TowerCraneAppService<TowerCraneRecordDto>(dbContext), ITowerCraneRecordAppService
 {
-    public Task<TowerCraneRecordDto> GetCurrendAsync(string deviceNo) =>
+    public Task<TowerCraneRecordDto> GetCurrentAsync(string deviceNo) =>
         DbContext.Records.Where(r => r.DeviceNo == deviceNo).OrderByDescending(r => r.StartTime).FirstOrDefaultAsync();
 
-    public async Task<TowerCraneRecordDto> CloaseAsync(Guid id, CloseTowerCraneRecordDto input)
+    public async Task<TowerCraneRecordDto> CloseAsync(Guid id, CloseTowerCraneRecordDto input)
     {
         var record = await GetAsync(id);
         record.EndTime = input.EndTime;

@@ -22,9 +22,9 @@ public class TowerCraneRecordController : TowerCraneController, ITowerCraneRecor
     /// </summary>
     [HttpGet]
     [Route("currend")]
-    public virtual Task<TowerCraneRecordDto> GetCurrendAsync(string deviceNo)
+    public virtual Task<TowerCraneRecordDto> GetCurrentAsync(string deviceNo)
     {
-        return _service.GetCurrendAsync(deviceNo);
+        return _service.GetCurrentAsync(deviceNo);
     }
 
 
@@ -33,9 +33,9 @@ public class TowerCraneRecordController : TowerCraneController, ITowerCraneRecor
     /// </summary>
     [HttpPost]
     [Route("{id}/cloase")]
-    public virtual Task<TowerCraneRecordDto> CloaseAsync(Guid id, [FromBody] CloseTowerCraneRecordDto input)
+    public virtual Task<TowerCraneRecordDto> CloseAsync(Guid id, [FromBody] CloseTowerCraneRecordDto input)
     {
-        return _service.CloaseAsync(id, input);
+        return _service.CloseAsync(id, input);
     }
 
     /// <summary>
